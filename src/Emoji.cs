@@ -530,9 +530,7 @@ namespace WebBrowser
 			// means "not listed". Colors are boxed structs and are never null, so a listed key
 			// always gives true. A null str is not treated as "not listed": the indexer throws
 			// ArgumentNullException.
-			object o = (object)table[str];
-
-			if (o != null)
+			if (table[str] != null)
 			{
 				return true;
 			}
@@ -546,8 +544,7 @@ namespace WebBrowser
 			// null from the Hashtable, and unboxing null to Color throws NullReferenceException
 			// instead of returning a default colour. A null str throws ArgumentNullException from
 			// the indexer.
-			System.Drawing.Color c = (System.Drawing.Color)table[str];
-			return c;
+			return (System.Drawing.Color)table[str];
 		}
 
 		/// <summary>
